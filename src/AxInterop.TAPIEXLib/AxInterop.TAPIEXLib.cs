@@ -658,4 +658,100 @@ namespace AxTAPIEXLib {
 
     [ComVisibleAttribute(false)]
     public delegate void _ITAPIExEvents_OnDevSpecificFeatureEventHandler(object sender, _ITAPIExEvents_OnDevSpecificFeatureEvent e);
+
+    [ComVisibleAttribute(false)]
+    public delegate void _ITAPIExEvents_OnDeviceStateChangedEventHandler(object sender, _ITAPIExEvents_OnDeviceStateChangedEvent e);
+
+    [ComVisibleAttribute(false)]
+    public delegate void _ITAPIExEvents_OnDialToneEventHandler(object sender, _ITAPIExEvents_OnDialToneEvent e);
+
+    [ComVisibleAttribute(false)]
+    public delegate void _ITAPIExEvents_OnDisConnectedEventHandler(object sender, _ITAPIExEvents_OnDisConnectedEvent e);
+
+    [ComVisibleAttribute(false)]
+    public delegate void _ITAPIExEvents_OnErrorEventHandler(object sender, _ITAPIExEvents_OnErrorEvent e);
+
+    [ComVisibleAttribute(false)]
+    public delegate void _ITAPIExEvents_OnFrequencyDataEventHandler(object sender, _ITAPIExEvents_OnFrequencyDataEvent e);
+
+    [ComVisibleAttribute(false)]
+    public delegate void _ITAPIExEvents_OnFrequencyDetectedEventHandler(object sender, _ITAPIExEvents_OnFrequencyDetectedEvent e);
+
+    [ComVisibleAttribute(false)]
+    public delegate void _ITAPIExEvents_OnGatherDigitsTerminatedEventHandler(object sender, _ITAPIExEvents_OnGatherDigitsTerminatedEvent e);
+
+    [ComVisibleAttribute(false)]
+    public delegate void _ITAPIExEvents_OnGenerateCompleteEventHandler(object sender, _ITAPIExEvents_OnGenerateCompleteEvent e);
+
+    [ComVisibleAttribute(false)]
+    public delegate void _ITAPIExEvents_OnHoldEventHandler(object sender, _ITAPIExEvents_OnHoldEvent e);
+
+    [ComVisibleAttribute(false)]
+    public delegate void _ITAPIExEvents_OnIdleEventHandler(object sender, _ITAPIExEvents_OnIdleEvent e);
+
+    [ComVisibleAttribute(false)]
+    public delegate void _ITAPIExEvents_OnInfoEventHandler(object sender, _ITAPIExEvents_OnInfoEvent e);
+
+    [ComVisibleAttribute(false)]
+    public delegate void _ITAPIExEvents_OnLineReplyEventHandler(object sender, _ITAPIExEvents_OnLineReplyEvent e);
+
+    [ComVisibleAttribute(false)]
+    public delegate void _ITAPIExEvents_OnMonitorMediaEventHandler(object sender, _ITAPIExEvents_OnMonitorMediaEvent e);
+
+    [ComVisibleAttribute(false)]
+    public delegate void _ITAPIExEvents_OnNewCallEventHandler(object sender, _ITAPIExEvents_OnNewCallEvent e);
+
+    [ComVisibleAttribute(false)]
+    public delegate void _ITAPIExEvents_OnOfferingEventHandler(object sender, _ITAPIExEvents_OnOfferingEvent e);
+
+    [ComVisibleAttribute(false)]
+    public delegate void _ITAPIExEvents_OnPhoneDevSpecificEventHandler(object sender, _ITAPIExEvents_OnPhoneDevSpecificEvent e);
+
+    [ComVisibleAttribute(false)]
+    public delegate void _ITAPIExEvents_OnPhoneStateChangedEventHandler(object sender, _ITAPIExEvents_OnPhoneStateChangedEvent e);
+
+    [ComVisibleAttribute(false)]
+    public delegate void _ITAPIExEvents_OnPlayBackCompleteEventHandler(object sender, _ITAPIExEvents_OnPlayBackCompleteEvent e);
+
+    [ComVisibleAttribute(false)]
+    public delegate void _ITAPIExEvents_OnRecordCompleteEventHandler(object sender, _ITAPIExEvents_OnRecordCompleteEvent e);
+
+    [ComVisibleAttribute(false)]
+    public delegate void _ITAPIExEvents_OnRecordTimeOutEventHandler(object sender, _ITAPIExEvents_OnRecordTimeOutEvent e);
+
+    [ComVisibleAttribute(false)]
+    public delegate void _ITAPIExEvents_OnRequestMakeCallEventHandler(object sender, _ITAPIExEvents_OnRequestMakeCallEvent e);
+
+    [ComVisibleAttribute(false)]
+    public delegate void _ITAPIExEvents_OnRingEventHandler(object sender, _ITAPIExEvents_OnRingEvent e);
+
+    [ComVisibleAttribute(false)]
+    public delegate void _ITAPIExEvents_OnSetupTransferExCompleteEventHandler(object sender, _ITAPIExEvents_OnSetupTransferExCompleteEvent e);
+
+    [ComVisibleAttribute(false)]
+    public delegate void _ITAPIExEvents_OnSilenceEndEventHandler(object sender, _ITAPIExEvents_OnSilenceEndEvent e);
+
+    [ComVisibleAttribute(false)]
+    public delegate void _ITAPIExEvents_OnSilenceEventHandler(object sender, _ITAPIExEvents_OnSilenceEvent e);
+
+    [ComVisibleAttribute(false)]
+    public delegate void _ITAPIExEvents_OnSilenceStartEventHandler(object sender, _ITAPIExEvents_OnSilenceStartEvent e);
+
+    [ComVisibleAttribute(false)]
+    public delegate void _ITAPIExEvents_OnSpeakStateEventHandler(object sender, _ITAPIExEvents_OnSpeakStateEvent e);
+
+    [ComVisibleAttribute(false)]
+    public delegate void _ITAPIExEvents_OnSpeechRecognitionEventHandler(object sender, _ITAPIExEvents_OnSpeechRecognitionEvent e);
+
+    [ComVisibleAttribute(false)]
+    public delegate void _ITAPIExEvents_OnTTYDetectionEventHandler(object sender, _ITAPIExEvents_OnTTYDetectionEvent e);
+
+    [ComVisibleAttribute(false)]
+    public delegate void _ITAPIExEvents_OnToneDetectedEventHandler(object sender, _ITAPIExEvents_OnToneDetectedEvent e);
+
+    [ComVisibleAttribute(false)]
+    public delegate void _ITAPIExEvents_OnWaveInBufferEventHandler(object sender, _ITAPIExEvents_OnWaveInBufferEvent e);
+
+    [ComVisibleAttribute(false)]
+    public delegate void _ITAPIExEvents_OnWaveOutBufferEventHandler(object sender, _ITAPIExEvents_OnWaveOutBufferEvent e);
 }

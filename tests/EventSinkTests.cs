@@ -73,11 +73,11 @@ public class EventSinkTests
     [Fact]
     public void SinkCallsWithNoSubscriberThrowNothing()
     {
-        var group = new AxLineGroup();
-        var tapiEx = new AxTAPIExCtl();
+        var groupSink = new AxLineGroupEventMulticaster(new AxLineGroup());
+        var tapiExSink = new AxTAPIExCtlEventMulticaster(new AxTAPIExCtl());
         foreach (MethodInfo method in typeof(TAPIEXLib._ILineGroupEvents).GetMethods())
-            method.Invoke(new AxLineGroupEventMulticaster(group), Arguments(method));
+            method.Invoke(groupSink, Arguments(method));
         foreach (MethodInfo method in typeof(TAPIEXLib._ITAPIExEvents).GetMethods())
-            method.Invoke(new AxTAPIExCtlEventMulticaster(tapiEx), Arguments(method));
+            method.Invoke(tapiExSink, Arguments(method));
     }
 }

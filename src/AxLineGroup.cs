@@ -23,7 +23,7 @@ namespace AxTAPIEXLib {
             SetAboutBoxDelegate(new AboutBoxDelegate(AboutBox));
         }
 
-        #region Interfaz administrada
+        #region Properties
 
         [DispIdAttribute(2)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -71,7 +71,7 @@ namespace AxTAPIEXLib {
         }
         #endregion
         
-        #region Interfaz administrada
+        #region Enumeration
 
         public virtual System.Collections.IEnumerator GetEnumerator() {
             if ((ocx == null)) {
@@ -81,7 +81,7 @@ namespace AxTAPIEXLib {
         }
         #endregion
         
-        #region Interfaz administrada
+        #region Methods
 
         public virtual bool RemoveAll() {
             if ((ocx == null)) {
@@ -119,7 +119,7 @@ namespace AxTAPIEXLib {
         }
         #endregion
         
-        #region Interfaz administrada
+        #region AxHost overrides
 
         protected override void CreateSink() {
             try {

@@ -23,7 +23,7 @@ namespace AxTAPIEXLib {
                 base("c89588d8-d49c-4e23-814c-e1ca54c0c36d") {
         }
 
-        #region Interfaz administrada
+        #region AxHost overrides
 
         protected override void CreateSink() {
             try {

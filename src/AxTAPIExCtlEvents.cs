@@ -498,7 +498,7 @@ namespace AxTAPIEXLib
 
         // Summary:
         //     raises the OnToneDetected event
-        public virtual void OnToneDetected(TAPIEXLib.TAPICall m_Call, int appSpecific /* System.Int32 */)
+        public virtual void OnToneDetected(TAPIEXLib.TAPICall m_Call, int appSpecific)
         {
 
             _ITAPIExEvents_OnToneDetectedEvent e = new _ITAPIExEvents_OnToneDetectedEvent(m_Call, appSpecific);
@@ -508,7 +508,7 @@ namespace AxTAPIEXLib
 
         // Summary:
         //     raises the OnLineReply event
-        public virtual void OnLineReply(int iRequstID /* System.Int32 */, int iStatus /* System.Int32 */)
+        public virtual void OnLineReply(int iRequstID, int iStatus)
         {
 
             _ITAPIExEvents_OnLineReplyEvent e = new _ITAPIExEvents_OnLineReplyEvent(iRequstID, iStatus);
@@ -518,7 +518,7 @@ namespace AxTAPIEXLib
 
         // Summary:
         //     raises the OnTTYDetection event
-        public virtual void OnTTYDetection(TAPIEXLib.TAPICall m_Call, int recvChar /* System.Int32 */)
+        public virtual void OnTTYDetection(TAPIEXLib.TAPICall m_Call, int recvChar)
         {
 
             _ITAPIExEvents_OnTTYDetectionEvent e = new _ITAPIExEvents_OnTTYDetectionEvent(m_Call, recvChar);
@@ -528,7 +528,7 @@ namespace AxTAPIEXLib
 
         // Summary:
         //     raises the OnPhoneStateChanged event
-        public virtual void OnPhoneStateChanged(TAPIEXLib.TAPIPhone m_Phone, TAPIEXLib.PHONESTATE pHONESTATE, int stateDetails /* System.Int32 */)
+        public virtual void OnPhoneStateChanged(TAPIEXLib.TAPIPhone m_Phone, TAPIEXLib.PHONESTATE pHONESTATE, int stateDetails)
         {
 
             _ITAPIExEvents_OnPhoneStateChangedEvent e = new _ITAPIExEvents_OnPhoneStateChangedEvent(m_Phone, pHONESTATE, stateDetails);
@@ -548,7 +548,7 @@ namespace AxTAPIEXLib
 
         // Summary:
         //     raises the OnFrequencyDetected event
-        public virtual void OnFrequencyDetected(TAPIEXLib.TAPICall m_Call, double frequency /* System.Double */, double secondFreq /* System.Double */, int starttime /* System.Int32 */, int duration /* System.Int32 */)
+        public virtual void OnFrequencyDetected(TAPIEXLib.TAPICall m_Call, double frequency, double secondFreq, int starttime, int duration)
         {
 
             _ITAPIExEvents_OnFrequencyDetectedEvent e = new _ITAPIExEvents_OnFrequencyDetectedEvent(m_Call, frequency, secondFreq, starttime, duration);
@@ -558,7 +558,7 @@ namespace AxTAPIEXLib
 
         // Summary:
         //     raises the OnSilenceEnd event
-        public virtual void OnSilenceEnd(TAPIEXLib.TAPICall m_Call, int endtime /* System.Int32 */, int duration /* System.Int32 */)
+        public virtual void OnSilenceEnd(TAPIEXLib.TAPICall m_Call, int endtime, int duration)
         {
 
             _ITAPIExEvents_OnSilenceEndEvent e = new _ITAPIExEvents_OnSilenceEndEvent(m_Call, endtime, duration);
@@ -568,7 +568,7 @@ namespace AxTAPIEXLib
 
         // Summary:
         //     raises the OnSilenceStart event
-        public virtual void OnSilenceStart(TAPIEXLib.TAPICall m_Call, int starttime /* System.Int32 */)
+        public virtual void OnSilenceStart(TAPIEXLib.TAPICall m_Call, int starttime)
         {
 
             _ITAPIExEvents_OnSilenceStartEvent e = new _ITAPIExEvents_OnSilenceStartEvent(m_Call, starttime);
@@ -588,7 +588,7 @@ namespace AxTAPIEXLib
 
         // Summary:
         //     raises the OnDataPassThrough event
-        public virtual void OnDataPassThrough(TAPIEXLib.TAPICall m_Call, int cbBytesRead /* System.Int32 */)
+        public virtual void OnDataPassThrough(TAPIEXLib.TAPICall m_Call, int cbBytesRead)
         {
 
             _ITAPIExEvents_OnDataPassThroughEvent e = new _ITAPIExEvents_OnDataPassThroughEvent(m_Call, cbBytesRead);
@@ -598,7 +598,7 @@ namespace AxTAPIEXLib
 
         // Summary:
         //     raises the OnRequestMakeCall event
-        public virtual void OnRequestMakeCall(string destAddress /* System.String */, string appName /* System.String */, string calledParty /* System.String */, string comment /* System.String */)
+        public virtual void OnRequestMakeCall(string destAddress, string appName, string calledParty, string comment)
         {
 
             _ITAPIExEvents_OnRequestMakeCallEvent e = new _ITAPIExEvents_OnRequestMakeCallEvent(destAddress, appName, calledParty, comment);
@@ -608,7 +608,7 @@ namespace AxTAPIEXLib
 
         // Summary:
         //     raises the OnDevSpecificFeature event
-        public virtual void OnDevSpecificFeature(TAPIEXLib.TAPILine m_Line, int lParam1 /* System.Int32 */, int lParam2 /* System.Int32 */, int lParam3 /* System.Int32 */)
+        public virtual void OnDevSpecificFeature(TAPIEXLib.TAPILine m_Line, int lParam1, int lParam2, int lParam3)
         {
 
             _ITAPIExEvents_OnDevSpecificFeatureEvent e = new _ITAPIExEvents_OnDevSpecificFeatureEvent(m_Line, lParam1, lParam2, lParam3);
@@ -618,7 +618,7 @@ namespace AxTAPIEXLib
 
         // Summary:
         //     raises the OnDevSpecific event
-        public virtual void OnDevSpecific(TAPIEXLib.TAPICall m_Call, TAPIEXLib.TAPILine m_Line, int lParam1 /* System.Int32 */, int lParam2 /* System.Int32 */, int lParam3 /* System.Int32 */)
+        public virtual void OnDevSpecific(TAPIEXLib.TAPICall m_Call, TAPIEXLib.TAPILine m_Line, int lParam1, int lParam2, int lParam3)
         {
 
             _ITAPIExEvents_OnDevSpecificEvent e = new _ITAPIExEvents_OnDevSpecificEvent(m_Call, m_Line, lParam1, lParam2, lParam3);
@@ -628,7 +628,7 @@ namespace AxTAPIEXLib
 
         // Summary:
         //     raises the OnPhoneDevSpecific event
-        public virtual void OnPhoneDevSpecific(TAPIEXLib.TAPIPhone m_Phone, int lParam1 /* System.Int32 */, int lParam2 /* System.Int32 */, int lParam3 /* System.Int32 */)
+        public virtual void OnPhoneDevSpecific(TAPIEXLib.TAPIPhone m_Phone, int lParam1, int lParam2, int lParam3)
         {
 
             _ITAPIExEvents_OnPhoneDevSpecificEvent e = new _ITAPIExEvents_OnPhoneDevSpecificEvent(m_Phone, lParam1, lParam2, lParam3);
@@ -638,7 +638,7 @@ namespace AxTAPIEXLib
 
         // Summary:
         //     raises the OnWaveOutBuffer event
-        public virtual void OnWaveOutBuffer(TAPIEXLib.TAPICall m_Call, int bufferSize /* System.Int32 */)
+        public virtual void OnWaveOutBuffer(TAPIEXLib.TAPICall m_Call, int bufferSize)
         {
 
             _ITAPIExEvents_OnWaveOutBufferEvent e = new _ITAPIExEvents_OnWaveOutBufferEvent(m_Call, bufferSize);
@@ -668,7 +668,7 @@ namespace AxTAPIEXLib
 
         // Summary:
         //     raises the OnGatherDigitsTerminated event
-        public virtual void OnGatherDigitsTerminated(TAPIEXLib.TAPICall m_Call, string gatheredDigits /* System.String */, TAPIEXLib.LINEGATHERTERM terminateReason)
+        public virtual void OnGatherDigitsTerminated(TAPIEXLib.TAPICall m_Call, string gatheredDigits, TAPIEXLib.LINEGATHERTERM terminateReason)
         {
 
             _ITAPIExEvents_OnGatherDigitsTerminatedEvent e = new _ITAPIExEvents_OnGatherDigitsTerminatedEvent(m_Call, gatheredDigits, terminateReason);
@@ -678,7 +678,7 @@ namespace AxTAPIEXLib
 
         // Summary:
         //     raises the OnSetupTransferExComplete event
-        public virtual void OnSetupTransferExComplete(TAPIEXLib.TAPILine line, int resultCode /* System.Int32 */, int requestID /* System.Int32 */)
+        public virtual void OnSetupTransferExComplete(TAPIEXLib.TAPILine line, int resultCode, int requestID)
         {
 
             _ITAPIExEvents_OnSetupTransferExCompleteEvent e = new _ITAPIExEvents_OnSetupTransferExCompleteEvent(line, resultCode, requestID);
@@ -698,7 +698,7 @@ namespace AxTAPIEXLib
 
         // Summary:
         //     raises the OnSpeechRecognition event
-        public virtual void OnSpeechRecognition(TAPIEXLib.TAPICall m_Call, TAPIEXLib.SR_EVENT_TYPE iEvent, string sResult /* System.String */)
+        public virtual void OnSpeechRecognition(TAPIEXLib.TAPICall m_Call, TAPIEXLib.SR_EVENT_TYPE iEvent, string sResult)
         {
 
             _ITAPIExEvents_OnSpeechRecognitionEvent e = new _ITAPIExEvents_OnSpeechRecognitionEvent(m_Call, iEvent, sResult);
@@ -798,7 +798,7 @@ namespace AxTAPIEXLib
 
         // Summary:
         //     raises the OnGenerateComplete event
-        public virtual void OnGenerateComplete(TAPIEXLib.TAPICall m_Call, int done /* System.Int32 */)
+        public virtual void OnGenerateComplete(TAPIEXLib.TAPICall m_Call, int done)
         {
 
             _ITAPIExEvents_OnGenerateCompleteEvent e = new _ITAPIExEvents_OnGenerateCompleteEvent(m_Call, done);
@@ -808,7 +808,7 @@ namespace AxTAPIEXLib
 
         // Summary:
         //     raises the OnInfo event
-        public virtual void OnInfo(int infoCode /* System.Int32 */, string infoString /* System.String */)
+        public virtual void OnInfo(int infoCode, string infoString)
         {
 
             _ITAPIExEvents_OnInfoEvent e = new _ITAPIExEvents_OnInfoEvent(infoCode, infoString);
@@ -828,7 +828,7 @@ namespace AxTAPIEXLib
 
         // Summary:
         //     raises the OnCallerID event
-        public virtual void OnCallerID(TAPIEXLib.TAPICall m_Call, string callerName /* System.String */, string callerNumber /* System.String */)
+        public virtual void OnCallerID(TAPIEXLib.TAPICall m_Call, string callerName, string callerNumber)
         {
 
             _ITAPIExEvents_OnCallerIDEvent e = new _ITAPIExEvents_OnCallerIDEvent(m_Call, callerName, callerNumber);
@@ -858,7 +858,7 @@ namespace AxTAPIEXLib
 
         // Summary:
         //     raises the OnError event
-        public virtual void OnError(int errCode /* System.Int32 */, string errString /* System.String */)
+        public virtual void OnError(int errCode, string errString)
         {
 
             _ITAPIExEvents_OnErrorEvent e = new _ITAPIExEvents_OnErrorEvent(errCode, errString);
@@ -868,7 +868,7 @@ namespace AxTAPIEXLib
 
         // Summary:
         //     raises the OnDebug event
-        public virtual void OnDebug(string msg /* System.String */)
+        public virtual void OnDebug(string msg)
         {
 
             _ITAPIExEvents_OnDebugEvent e = new _ITAPIExEvents_OnDebugEvent(msg);
@@ -908,7 +908,7 @@ namespace AxTAPIEXLib
 
         // Summary:
         //     raises the OnDTMF event
-        public virtual void OnDTMF(TAPIEXLib.TAPICall m_Call, int keyCode /* System.Int32 */, TAPIEXLib.TAPI_DIGITMODE digitMode, int tickCount /* System.Int32 */)
+        public virtual void OnDTMF(TAPIEXLib.TAPICall m_Call, int keyCode, TAPIEXLib.TAPI_DIGITMODE digitMode, int tickCount)
         {
 
             _ITAPIExEvents_OnDTMFEvent e = new _ITAPIExEvents_OnDTMFEvent(m_Call, keyCode, digitMode, tickCount);
@@ -918,7 +918,7 @@ namespace AxTAPIEXLib
 
         // Summary:
         //     raises the OnRing event
-        public virtual void OnRing(TAPIEXLib.TAPICall m_Call, int ringCount /* System.Int32 */)
+        public virtual void OnRing(TAPIEXLib.TAPICall m_Call, int ringCount)
         {
 
             _ITAPIExEvents_OnRingEvent e = new _ITAPIExEvents_OnRingEvent(m_Call, ringCount);

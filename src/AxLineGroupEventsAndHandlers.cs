@@ -338,22 +338,22 @@ namespace AxTAPIEXLib {
         }
 
         public virtual void OnToneDetected(TAPIEXLib.TAPICall m_Call, int appSpecific) {
-            AxTAPIEXLib._ILineGroupEvents_OnToneDetectedEvent e = new AxTAPIEXLib._ILineGroupEvents_OnToneDetectedEvent(m_Call, appSpecific);
+            _ILineGroupEvents_OnToneDetectedEvent e = new _ILineGroupEvents_OnToneDetectedEvent(m_Call, appSpecific);
             parent.RaiseOnOnToneDetected(parent, e);
         }
 
         public virtual void OnTTYDetection(TAPIEXLib.TAPICall m_Call, int recvChar) {
-            AxTAPIEXLib._ILineGroupEvents_OnTTYDetectionEvent e = new AxTAPIEXLib._ILineGroupEvents_OnTTYDetectionEvent(m_Call, recvChar);
+            _ILineGroupEvents_OnTTYDetectionEvent e = new _ILineGroupEvents_OnTTYDetectionEvent(m_Call, recvChar);
             parent.RaiseOnOnTTYDetection(parent, e);
         }
 
         public virtual void OnFrequencyData(TAPIEXLib.TAPICall m_Call) {
-            AxTAPIEXLib._ILineGroupEvents_OnFrequencyDataEvent e = new AxTAPIEXLib._ILineGroupEvents_OnFrequencyDataEvent(m_Call);
+            _ILineGroupEvents_OnFrequencyDataEvent e = new _ILineGroupEvents_OnFrequencyDataEvent(m_Call);
             parent.RaiseOnOnFrequencyData(parent, e);
         }
 
         public virtual void OnFrequencyDetected(TAPIEXLib.TAPICall m_Call, double frequency, double secondFreq, int starttime, int duration) {
-            AxTAPIEXLib._ILineGroupEvents_OnFrequencyDetectedEvent e = new AxTAPIEXLib._ILineGroupEvents_OnFrequencyDetectedEvent(m_Call, frequency, secondFreq, starttime, duration);
+            _ILineGroupEvents_OnFrequencyDetectedEvent e = new _ILineGroupEvents_OnFrequencyDetectedEvent(m_Call, frequency, secondFreq, starttime, duration);
             parent.RaiseOnOnFrequencyDetected(parent, e);
         }
 

@@ -1,10 +1,7 @@
 namespace AxTAPIEXLib {
-    using System;
     using System.ComponentModel;
-    using System.Drawing.Design;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
-    using System.Windows.Forms.Design;
     
     
     [ClsidAttribute("{2416dd37-2451-4295-b3e0-747f45c4ca2f}")]

@@ -1,5 +1,4 @@
 namespace AxTAPIEXLib {
-    using System.Windows.Forms;
     using System.Runtime.InteropServices;
 
 

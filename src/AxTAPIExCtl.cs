@@ -1,10 +1,7 @@
 namespace AxTAPIEXLib {
-    using System;
     using System.ComponentModel;
-    using System.Drawing.Design;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
-    using System.Windows.Forms.Design;
     
     
     // The class id is a placeholder: it must be the one that the installed TAPIEx control registers.
